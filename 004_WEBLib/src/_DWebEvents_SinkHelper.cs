@@ -1,0 +1,574 @@
+/*
+ * Receives the viewer control's event calls through the _DWebEvents dispinterface and forwards
+ * each one to a matching delegate in a public field, so host code handles only the events it
+ * subscribes to. Every interface method follows the same path: read its own field, and if a
+ * delegate is assigned, invoke it synchronously with the arguments passed through unchanged;
+ * otherwise return doing nothing. The internal constructor starts the object with no handlers and
+ * a cookie of zero. The FHidden flag keeps the class out of type-library listings, and
+ * ClassInterfaceType.None means no class interface is generated, so COM callers reach it only
+ * through the interfaces it implements.
+ */
+using System.Runtime.InteropServices;
+namespace WEBLib
+{
+    // Helper sealed class implementing the dispinterface _DWebEvents
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _DWebEvents_SinkHelper : _DWebEvents
+    {
+        /// <summary>
+        /// Forwards the three int arguments in the same order. For example, RButtonDown(1, 40, 25)
+        /// with a handler assigned runs m_RButtonDownDelegate(1, 40, 25) and nothing else.
+        /// Exceptions thrown by the handler propagate back to whoever raised the event, since
+        /// nothing here catches them.
+        /// </summary>
+        public void RButtonDown(int a, int b, int c)
+        {
+            // This null check is what makes an unassigned event harmless. Invoking a null delegate
+            // field would throw NullReferenceException back into the caller instead.
+            if (m_RButtonDownDelegate != null)
+            {
+                m_RButtonDownDelegate(a, b, c);
+            }
+        }
+
+        /// <summary>
+        /// Boolean pairs like this reach the handler untouched. No combination of a and b is
+        /// treated specially here, so giving them meaning is left entirely to the handler.
+        /// </summary>
+        public void bRecordAndRealPlay(bool a, bool b)
+        {
+            if (m_bRecordAndRealPlayDelegate != null)
+            {
+                m_bRecordAndRealPlayDelegate(a, b);
+            }
+        }
+
+        /// <summary>
+        /// All five flags are forwarded positionally, so a handler must take them in exactly this
+        /// order. Swapping two bool parameters in a handler compiles fine but silently misreads the
+        /// event.
+        /// </summary>
+        public void AllChannelCtrl(bool a, bool b, bool c, bool d, bool e)
+        {
+            if (m_AllChannelCtrlDelegate != null)
+            {
+                m_AllChannelCtrlDelegate(a, b, c, d, e);
+            }
+        }
+
+        public void stopPlayOneChannel(int a)
+        {
+            if (m_stopPlayOneChannelDelegate != null)
+            {
+                m_stopPlayOneChannelDelegate(a);
+            }
+        }
+
+        public void startPlayExitChannel(int a, bool b)
+        {
+            if (m_startPlayExitChannelDelegate != null)
+            {
+                m_startPlayExitChannelDelegate(a, b);
+            }
+        }
+
+        public void OneChannelOpen(int a)
+        {
+            if (m_OneChannelOpenDelegate != null)
+            {
+                m_OneChannelOpenDelegate(a);
+            }
+        }
+
+        public void stopSubChannel(int a)
+        {
+            if (m_stopSubChannelDelegate != null)
+            {
+                m_stopSubChannelDelegate(a);
+            }
+        }
+
+        public void oneSubOpen(int a)
+        {
+            if (m_oneSubOpenDelegate != null)
+            {
+                m_oneSubOpenDelegate(a);
+            }
+        }
+
+        public void bSound(bool a, bool b)
+        {
+            if (m_bSoundDelegate != null)
+            {
+                m_bSoundDelegate(a, b);
+            }
+        }
+
+        public void reName(int a)
+        {
+            if (m_reNameDelegate != null)
+            {
+                m_reNameDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// bDvrRecord and DvrRecord further down each take one bool but write to separate fields. A
+        /// handler assigned to one never sees calls made to the other.
+        /// </summary>
+        public void bDvrRecord(bool a)
+        {
+            if (m_bDvrRecordDelegate != null)
+            {
+                m_bDvrRecordDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Parameterless events such as ReBoot carry no data, so the handler only learns that the
+        /// event occurred. If several handlers were combined into the field with +=, each runs in
+        /// the order it was added.
+        /// </summary>
+        public void ReBoot()
+        {
+            if (m_ReBootDelegate != null)
+            {
+                m_ReBootDelegate();
+            }
+        }
+
+        public void AutoPlayAll(bool a)
+        {
+            if (m_AutoPlayAllDelegate != null)
+            {
+                m_AutoPlayAllDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// ClientRecord mixes an int and a bool. Both are passed as received, with no range check
+        /// on a, so zero or negative values reach the handler as they are.
+        /// </summary>
+        public void ClientRecord(int a, bool b)
+        {
+            if (m_ClientRecordDelegate != null)
+            {
+                m_ClientRecordDelegate(a, b);
+            }
+        }
+
+        public void SpecialEvent(int a, int b, int c)
+        {
+            if (m_SpecialEventDelegate != null)
+            {
+                m_SpecialEventDelegate(a, b, c);
+            }
+        }
+
+        public void Click()
+        {
+            if (m_ClickDelegate != null)
+            {
+                m_ClickDelegate();
+            }
+        }
+
+        public void DblClick()
+        {
+            if (m_DblClickDelegate != null)
+            {
+                m_DblClickDelegate();
+            }
+        }
+
+        /// <summary>
+        /// OpenMainStream, OpenSubStream and CloseStream each take one int but dispatch to three
+        /// independent fields. Subscribing to one stream event does not subscribe to the others.
+        /// </summary>
+        public void OpenMainStream(int a)
+        {
+            if (m_OpenMainStreamDelegate != null)
+            {
+                m_OpenMainStreamDelegate(a);
+            }
+        }
+
+        public void OpenSubStream(int a)
+        {
+            if (m_OpenSubStreamDelegate != null)
+            {
+                m_OpenSubStreamDelegate(a);
+            }
+        }
+
+        public void CloseStream(int a)
+        {
+            if (m_CloseStreamDelegate != null)
+            {
+                m_CloseStreamDelegate(a);
+            }
+        }
+
+        public void DvrRecord(bool a)
+        {
+            if (m_DvrRecordDelegate != null)
+            {
+                m_DvrRecordDelegate(a);
+            }
+        }
+
+        public void RecoverPlay(int a, bool b)
+        {
+            if (m_RecoverPlayDelegate != null)
+            {
+                m_RecoverPlayDelegate(a, b);
+            }
+        }
+
+        /// <summary>
+        /// Here the bool comes first and the int second, the reverse of ClientRecord and
+        /// RecoverPlay. A handler written for those signatures does not fit this delegate type.
+        /// </summary>
+        public void AllChannelPlayCtrl(bool a, int b)
+        {
+            if (m_AllChannelPlayCtrlDelegate != null)
+            {
+                m_AllChannelPlayCtrlDelegate(a, b);
+            }
+        }
+
+        public void AllChannelRecordCtrl(bool a)
+        {
+            if (m_AllChannelRecordCtrlDelegate != null)
+            {
+                m_AllChannelRecordCtrlDelegate(a);
+            }
+        }
+
+        public void SoundCtr(int a, bool b)
+        {
+            if (m_SoundCtrDelegate != null)
+            {
+                m_SoundCtrDelegate(a, b);
+            }
+        }
+
+        public void DigitalStatus(int a, int b)
+        {
+            if (m_DigitalStatusDelegate != null)
+            {
+                m_DigitalStatusDelegate(a, b);
+            }
+        }
+
+        public void ForbitLanguage()
+        {
+            if (m_ForbitLanguageDelegate != null)
+            {
+                m_ForbitLanguageDelegate();
+            }
+        }
+
+        public void SelEnglish()
+        {
+            if (m_SelEnglishDelegate != null)
+            {
+                m_SelEnglishDelegate();
+            }
+        }
+
+        /// <summary>
+        /// LaunchPlay takes a short rather than an int, so its handler delegate must accept a
+        /// short. Values range from -32768 to 32767 and pass through without widening.
+        /// </summary>
+        public void LaunchPlay(short a)
+        {
+            if (m_LaunchPlayDelegate != null)
+            {
+                m_LaunchPlayDelegate(a);
+            }
+        }
+
+        public void SeldaLixLink(short a)
+        {
+            if (m_SeldaLixLinkDelegate != null)
+            {
+                m_SeldaLixLinkDelegate(a);
+            }
+        }
+
+        public void StartPosition()
+        {
+            if (m_StartPositionDelegate != null)
+            {
+                m_StartPositionDelegate();
+            }
+        }
+
+        public void StopPosition()
+        {
+            if (m_StopPositionDelegate != null)
+            {
+                m_StopPositionDelegate();
+            }
+        }
+
+        public void PlayAudio(short a)
+        {
+            if (m_PlayAudioDelegate != null)
+            {
+                m_PlayAudioDelegate(a);
+            }
+        }
+
+        public void HideQS(bool a)
+        {
+            if (m_HideQSDelegate != null)
+            {
+                m_HideQSDelegate(a);
+            }
+        }
+
+        public void RecordStatus(int a, int b)
+        {
+            if (m_RecordStatusDelegate != null)
+            {
+                m_RecordStatusDelegate(a, b);
+            }
+        }
+
+        public void HideRecIcon(bool a, int b)
+        {
+            if (m_HideRecIconDelegate != null)
+            {
+                m_HideRecIconDelegate(a, b);
+            }
+        }
+
+        public void ChangeStep(short a)
+        {
+            if (m_ChangeStepDelegate != null)
+            {
+                m_ChangeStepDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Both strings are handed over as received. A null or empty string reaches the handler
+        /// unchanged, because nothing in this method inspects its arguments.
+        /// </summary>
+        public void ShowProductInfo(string a, string b)
+        {
+            if (m_ShowProductInfoDelegate != null)
+            {
+                m_ShowProductInfoDelegate(a, b);
+            }
+        }
+
+        /// <summary>
+        /// ShowSubQS forwards four bools followed by a string, in that order. As with
+        /// ShowProductInfo, the string is not checked for null before the handler gets it.
+        /// </summary>
+        public void ShowSubQS(bool a, bool b, bool c, bool d, string e)
+        {
+            if (m_ShowSubQSDelegate != null)
+            {
+                m_ShowSubQSDelegate(a, b, c, d, e);
+            }
+        }
+
+        /// <summary>
+        /// NoMainStram, noSubStaram and noRec are distinct events with distinct fields. Their
+        /// spellings must match the delegate and field names exactly, since the code refers to them
+        /// as written.
+        /// </summary>
+        public void NoMainStram(int a)
+        {
+            if (m_NoMainStramDelegate != null)
+            {
+                m_NoMainStramDelegate(a);
+            }
+        }
+
+        public void noSubStaram(int a)
+        {
+            if (m_noSubStaramDelegate != null)
+            {
+                m_noSubStaramDelegate(a);
+            }
+        }
+
+        public void noRec(int a)
+        {
+            if (m_noRecDelegate != null)
+            {
+                m_noRecDelegate(a);
+            }
+        }
+
+        public void ChangeCbtColor(bool a, bool b)
+        {
+            if (m_ChangeCbtColorDelegate != null)
+            {
+                m_ChangeCbtColorDelegate(a, b);
+            }
+        }
+
+        public void GotoLogin(bool a)
+        {
+            if (m_GotoLoginDelegate != null)
+            {
+                m_GotoLoginDelegate(a);
+            }
+        }
+
+        public void DeviceType(short a)
+        {
+            if (m_DeviceTypeDelegate != null)
+            {
+                m_DeviceTypeDelegate(a);
+            }
+        }
+
+        public void bCoaxialCtrl(bool a)
+        {
+            if (m_bCoaxialCtrlDelegate != null)
+            {
+                m_bCoaxialCtrlDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// CommonState is the last event forwarded. Like RButtonDown, it passes three ints
+        /// positionally, but its handler type is separate, so one handler cannot serve both without
+        /// being assigned to each field.
+        /// </summary>
+        public void CommonState(int a, int b, int c)
+        {
+            if (m_CommonStateDelegate != null)
+            {
+                m_CommonStateDelegate(a, b, c);
+            }
+        }
+
+        /// <summary>
+        /// Internal, so only code inside this assembly can create a sink. After construction every
+        /// event is ignored until the matching field is assigned.
+        /// </summary>
+        internal _DWebEvents_SinkHelper()
+        {
+            // m_dwCookie starts at zero. Nothing else in this class reads or changes it, so any
+            // other value is written from outside through the public field.
+            m_dwCookie = 0;
+            // Every handler field starts null, which each event method treats as having no
+            // subscriber.
+            m_RButtonDownDelegate = null;
+            m_bRecordAndRealPlayDelegate = null;
+            m_AllChannelCtrlDelegate = null;
+            m_stopPlayOneChannelDelegate = null;
+            m_startPlayExitChannelDelegate = null;
+            m_OneChannelOpenDelegate = null;
+            m_stopSubChannelDelegate = null;
+            m_oneSubOpenDelegate = null;
+            m_bSoundDelegate = null;
+            m_reNameDelegate = null;
+            m_bDvrRecordDelegate = null;
+            m_ReBootDelegate = null;
+            m_AutoPlayAllDelegate = null;
+            m_ClientRecordDelegate = null;
+            m_SpecialEventDelegate = null;
+            m_ClickDelegate = null;
+            m_DblClickDelegate = null;
+            m_OpenMainStreamDelegate = null;
+            m_OpenSubStreamDelegate = null;
+            m_CloseStreamDelegate = null;
+            m_DvrRecordDelegate = null;
+            m_RecoverPlayDelegate = null;
+            m_AllChannelPlayCtrlDelegate = null;
+            m_AllChannelRecordCtrlDelegate = null;
+            m_SoundCtrDelegate = null;
+            m_DigitalStatusDelegate = null;
+            m_ForbitLanguageDelegate = null;
+            m_SelEnglishDelegate = null;
+            m_LaunchPlayDelegate = null;
+            m_SeldaLixLinkDelegate = null;
+            m_StartPositionDelegate = null;
+            m_StopPositionDelegate = null;
+            m_PlayAudioDelegate = null;
+            m_HideQSDelegate = null;
+            m_RecordStatusDelegate = null;
+            m_HideRecIconDelegate = null;
+            m_ChangeStepDelegate = null;
+            m_ShowProductInfoDelegate = null;
+            m_ShowSubQSDelegate = null;
+            m_NoMainStramDelegate = null;
+            m_noSubStaramDelegate = null;
+            m_noRecDelegate = null;
+            m_ChangeCbtColorDelegate = null;
+            m_GotoLoginDelegate = null;
+            m_DeviceTypeDelegate = null;
+            m_bCoaxialCtrlDelegate = null;
+            m_CommonStateDelegate = null;
+        }
+
+        /// <summary>
+        /// Public fields, one per event. Plain assignment replaces any existing handler, += and -=
+        /// add or remove delegates, and setting a field back to null stops that event from reaching
+        /// host code. Each field's delegate type fixes the parameter list its handler must have.
+        /// </summary>
+        public _DWebEvents_RButtonDownEventHandler m_RButtonDownDelegate;
+        public _DWebEvents_bRecordAndRealPlayEventHandler m_bRecordAndRealPlayDelegate;
+        public _DWebEvents_AllChannelCtrlEventHandler m_AllChannelCtrlDelegate;
+        public _DWebEvents_stopPlayOneChannelEventHandler m_stopPlayOneChannelDelegate;
+        public _DWebEvents_startPlayExitChannelEventHandler m_startPlayExitChannelDelegate;
+        public _DWebEvents_OneChannelOpenEventHandler m_OneChannelOpenDelegate;
+        public _DWebEvents_stopSubChannelEventHandler m_stopSubChannelDelegate;
+        public _DWebEvents_oneSubOpenEventHandler m_oneSubOpenDelegate;
+        public _DWebEvents_bSoundEventHandler m_bSoundDelegate;
+        public _DWebEvents_reNameEventHandler m_reNameDelegate;
+        public _DWebEvents_bDvrRecordEventHandler m_bDvrRecordDelegate;
+        public _DWebEvents_ReBootEventHandler m_ReBootDelegate;
+        public _DWebEvents_AutoPlayAllEventHandler m_AutoPlayAllDelegate;
+        public _DWebEvents_ClientRecordEventHandler m_ClientRecordDelegate;
+        public _DWebEvents_SpecialEventEventHandler m_SpecialEventDelegate;
+        public _DWebEvents_ClickEventHandler m_ClickDelegate;
+        public _DWebEvents_DblClickEventHandler m_DblClickDelegate;
+        public _DWebEvents_OpenMainStreamEventHandler m_OpenMainStreamDelegate;
+        public _DWebEvents_OpenSubStreamEventHandler m_OpenSubStreamDelegate;
+        public _DWebEvents_CloseStreamEventHandler m_CloseStreamDelegate;
+        public _DWebEvents_DvrRecordEventHandler m_DvrRecordDelegate;
+        public _DWebEvents_RecoverPlayEventHandler m_RecoverPlayDelegate;
+        public _DWebEvents_AllChannelPlayCtrlEventHandler m_AllChannelPlayCtrlDelegate;
+        public _DWebEvents_AllChannelRecordCtrlEventHandler m_AllChannelRecordCtrlDelegate;
+        public _DWebEvents_SoundCtrEventHandler m_SoundCtrDelegate;
+        public _DWebEvents_DigitalStatusEventHandler m_DigitalStatusDelegate;
+        public _DWebEvents_ForbitLanguageEventHandler m_ForbitLanguageDelegate;
+        public _DWebEvents_SelEnglishEventHandler m_SelEnglishDelegate;
+        public _DWebEvents_LaunchPlayEventHandler m_LaunchPlayDelegate;
+        public _DWebEvents_SeldaLixLinkEventHandler m_SeldaLixLinkDelegate;
+        public _DWebEvents_StartPositionEventHandler m_StartPositionDelegate;
+        public _DWebEvents_StopPositionEventHandler m_StopPositionDelegate;
+        public _DWebEvents_PlayAudioEventHandler m_PlayAudioDelegate;
+        public _DWebEvents_HideQSEventHandler m_HideQSDelegate;
+        public _DWebEvents_RecordStatusEventHandler m_RecordStatusDelegate;
+        public _DWebEvents_HideRecIconEventHandler m_HideRecIconDelegate;
+        public _DWebEvents_ChangeStepEventHandler m_ChangeStepDelegate;
+        public _DWebEvents_ShowProductInfoEventHandler m_ShowProductInfoDelegate;
+        public _DWebEvents_ShowSubQSEventHandler m_ShowSubQSDelegate;
+        public _DWebEvents_NoMainStramEventHandler m_NoMainStramDelegate;
+        public _DWebEvents_noSubStaramEventHandler m_noSubStaramDelegate;
+        public _DWebEvents_noRecEventHandler m_noRecDelegate;
+        public _DWebEvents_ChangeCbtColorEventHandler m_ChangeCbtColorDelegate;
+        public _DWebEvents_GotoLoginEventHandler m_GotoLoginDelegate;
+        public _DWebEvents_DeviceTypeEventHandler m_DeviceTypeDelegate;
+        public _DWebEvents_bCoaxialCtrlEventHandler m_bCoaxialCtrlDelegate;
+        public _DWebEvents_CommonStateEventHandler m_CommonStateDelegate;
+
+        /// <summary>
+        /// A public int initialised to zero by the constructor. No method of this class uses it, so
+        /// its value is whatever outside code last stored there.
+        /// </summary>
+        public int m_dwCookie;
+    }
+}
