@@ -640,6 +640,24 @@ namespace AxWEBLib
         }
     }
     #endregion
+    #region CommonStateEvent delegate
+
+    /// <summary>
+    /// CommonState holder; nType, nChannel and nStatus are copied as received, with no decoding.
+    /// </summary>
+    public class _DWebEvents_CommonStateEvent
+    {
+        public int nType ;
+        public int nChannel ;
+        public int nStatus ;
+        public _DWebEvents_CommonStateEvent(int nType ,int nChannel ,int nStatus)
+        {
+            this.nType = nType ;
+            this.nChannel = nChannel ;
+            this.nStatus = nStatus ;
+        }
+    }
+    #endregion
     #region AxWebEventMulticaster
 
     /// <summary>
@@ -965,6 +983,12 @@ namespace AxWEBLib
     	    // parent.
     	    parent.RaiseOnbCoaxialCtrl(parent,e);
         }
+    // CommonState
+        public virtual void CommonState(int nType ,int nChannel ,int nStatus)
+        {
+            _DWebEvents_CommonStateEvent e = new _DWebEvents_CommonStateEvent(nType ,nChannel ,nStatus);
+    	    parent.RaiseOnCommonState(parent,e);
+        }
     }
     #endregion
 #pragma warning restore CA1050
@@ -1028,5 +1052,6 @@ namespace AxWEBLib
     /// type is expected, even when the holders have identical fields.
     /// </summary>
     public delegate void _DWebEvents_bCoaxialCtrlEventHandler(object sender,_DWebEvents_bCoaxialCtrlEvent e);
+    public delegate void _DWebEvents_CommonStateEventHandler(object sender,_DWebEvents_CommonStateEvent e);
     #endregion
 }

@@ -111,6 +111,7 @@ namespace AxWEBLib {
         private _DWebEvents_GotoLoginEventHandler gotoLoginHandler;
         private _DWebEvents_DeviceTypeEventHandler deviceTypeHandler;
         private _DWebEvents_bCoaxialCtrlEventHandler bCoaxialCtrlHandler;
+        private _DWebEvents_CommonStateEventHandler commonStateHandler;
         /// <summary>
         /// Passing the class id to AxHost's constructor only records which COM class to create. The
         /// instance itself is created later, so ocx is still null when this constructor returns and
@@ -1467,6 +1468,28 @@ namespace AxWEBLib {
                 while ((handler2 != handler));
             }
         }
+        public event _DWebEvents_CommonStateEventHandler CommonState {
+            add {
+                _DWebEvents_CommonStateEventHandler handler;
+                _DWebEvents_CommonStateEventHandler handler2 = commonStateHandler;
+                do {
+                    handler = handler2;
+                    _DWebEvents_CommonStateEventHandler value2 = ((_DWebEvents_CommonStateEventHandler)(System.Delegate.Combine(handler, value)));
+                    handler2 = System.Threading.Interlocked.CompareExchange(ref commonStateHandler, value2, handler);
+                }
+                while ((handler2 != handler));
+            }
+            remove {
+                _DWebEvents_CommonStateEventHandler handler;
+                _DWebEvents_CommonStateEventHandler handler2 = commonStateHandler;
+                do {
+                    handler = handler2;
+                    _DWebEvents_CommonStateEventHandler value2 = ((_DWebEvents_CommonStateEventHandler)(System.Delegate.Remove(handler, value)));
+                    handler2 = System.Threading.Interlocked.CompareExchange(ref commonStateHandler, value2, handler);
+                }
+                while ((handler2 != handler));
+            }
+        }
         /// <summary>
         /// Every method from here on follows one shape: it refuses to run when ocx is null, then
         /// forwards the arguments in order to the same-named member of _DWeb and returns that
@@ -2562,6 +2585,11 @@ namespace AxWEBLib {
         internal void RaiseOnbCoaxialCtrl(object sender, _DWebEvents_bCoaxialCtrlEvent e) {
             if ((this.bCoaxialCtrlHandler != null)) {
                 this.bCoaxialCtrlHandler(sender, e);
+            }
+        }
+        internal void RaiseOnCommonState(object sender, _DWebEvents_CommonStateEvent e) {
+            if ((this.commonStateHandler != null)) {
+                this.commonStateHandler(sender, e);
             }
         }
     }

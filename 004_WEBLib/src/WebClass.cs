@@ -23,6 +23,27 @@ namespace WEBLib {
     [ComImport()]
     public class WebClass : _DWeb, Web, _DWebEvents_Event {
         
+        [DispId(1)]
+        public virtual extern string ip { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(2)]
+        public virtual extern int passPort { get; set; }
+        
+        [DispId(3)]
+        public virtual extern string Language { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(4)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint WndBGColor { get; set; }
+        
+        [DispId(5)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BorderBGColor { get; set; }
+        
+        [DispId(6)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint BordColor { get; set; }
+        
         /// <summary>
         /// The DispId must equal the id the native type library gives this member; a different
         /// number would invoke another member or fail at call time. A null managed string is passed
@@ -331,7 +352,7 @@ namespace WEBLib {
         
         [DispId(69)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void PlayAudio(short nParam);
+        extern void _DWeb.PlayAudio(short nParam);
         
         [DispId(70)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -380,8 +401,109 @@ namespace WEBLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool PlayAllChannelEx(int nType);
         
+        [DispId(0x59)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetSetGWInfo(
+            int nType, 
+            [MarshalAs(UnmanagedType.BStr)] string strInfo);
+        
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DWebEvents_RButtonDownEventHandler RButtonDown;
+        
+        public virtual extern event _DWebEvents_bRecordAndRealPlayEventHandler bRecordAndRealPlay;
+        
+        public virtual extern event _DWebEvents_AllChannelCtrlEventHandler AllChannelCtrl;
+        
+        public virtual extern event _DWebEvents_stopPlayOneChannelEventHandler stopPlayOneChannel;
+        
+        public virtual extern event _DWebEvents_startPlayExitChannelEventHandler startPlayExitChannel;
+        
+        public virtual extern event _DWebEvents_OneChannelOpenEventHandler OneChannelOpen;
+        
+        public virtual extern event _DWebEvents_stopSubChannelEventHandler stopSubChannel;
+        
+        public virtual extern event _DWebEvents_oneSubOpenEventHandler oneSubOpen;
+        
+        public virtual extern event _DWebEvents_bSoundEventHandler bSound;
+        
+        public virtual extern event _DWebEvents_reNameEventHandler reName;
+        
+        public virtual extern event _DWebEvents_bDvrRecordEventHandler bDvrRecord;
+        
+        public virtual extern event _DWebEvents_ReBootEventHandler ReBoot;
+        
+        public virtual extern event _DWebEvents_AutoPlayAllEventHandler AutoPlayAll;
+        
+        public virtual extern event _DWebEvents_ClientRecordEventHandler ClientRecord;
+        
+        public virtual extern event _DWebEvents_SpecialEventEventHandler SpecialEvent;
+        
+        public virtual extern event _DWebEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DWebEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DWebEvents_OpenMainStreamEventHandler OpenMainStream;
+        
+        public virtual extern event _DWebEvents_OpenSubStreamEventHandler OpenSubStream;
+        
+        public virtual extern event _DWebEvents_CloseStreamEventHandler CloseStream;
+        
+        public virtual extern event _DWebEvents_DvrRecordEventHandler DvrRecord;
+        
+        public virtual extern event _DWebEvents_RecoverPlayEventHandler RecoverPlay;
+        
+        public virtual extern event _DWebEvents_AllChannelPlayCtrlEventHandler AllChannelPlayCtrl;
+        
+        public virtual extern event _DWebEvents_AllChannelRecordCtrlEventHandler AllChannelRecordCtrl;
+        
+        public virtual extern event _DWebEvents_SoundCtrEventHandler SoundCtr;
+        
+        public virtual extern event _DWebEvents_DigitalStatusEventHandler DigitalStatus;
+        
+        public virtual extern event _DWebEvents_ForbitLanguageEventHandler ForbitLanguage;
+        
+        public virtual extern event _DWebEvents_SelEnglishEventHandler SelEnglish;
+        
+        public virtual extern event _DWebEvents_LaunchPlayEventHandler LaunchPlay;
+        
+        public virtual extern event _DWebEvents_SeldaLixLinkEventHandler SeldaLixLink;
+        
+        public virtual extern event _DWebEvents_StartPositionEventHandler StartPosition;
+        
+        public virtual extern event _DWebEvents_StopPositionEventHandler StopPosition;
+        
+        public virtual extern event _DWebEvents_PlayAudioEventHandler PlayAudio;
+        
+        public virtual extern event _DWebEvents_HideQSEventHandler HideQS;
+        
+        public virtual extern event _DWebEvents_RecordStatusEventHandler RecordStatus;
+        
+        public virtual extern event _DWebEvents_HideRecIconEventHandler HideRecIcon;
+        
+        public virtual extern event _DWebEvents_ChangeStepEventHandler ChangeStep;
+        
+        public virtual extern event _DWebEvents_ShowProductInfoEventHandler ShowProductInfo;
+        
+        public virtual extern event _DWebEvents_ShowSubQSEventHandler ShowSubQS;
+        
+        public virtual extern event _DWebEvents_NoMainStramEventHandler NoMainStram;
+        
+        public virtual extern event _DWebEvents_noSubStaramEventHandler noSubStaram;
+        
+        public virtual extern event _DWebEvents_noRecEventHandler noRec;
+        
+        public virtual extern event _DWebEvents_ChangeCbtColorEventHandler ChangeCbtColor;
+        
+        public virtual extern event _DWebEvents_GotoLoginEventHandler GotoLogin;
+        
+        public virtual extern event _DWebEvents_DeviceTypeEventHandler DeviceType;
+        
+        public virtual extern event _DWebEvents_bCoaxialCtrlEventHandler bCoaxialCtrl;
+        
+        public virtual extern event _DWebEvents_CommonStateEventHandler CommonState;
     }
 }

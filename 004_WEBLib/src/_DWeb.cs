@@ -23,6 +23,22 @@ namespace WEBLib
     public interface _DWeb
     {
         /// <summary>
+        /// The control's properties, DispIds 1 to 6. The three colours are OLE colours in the
+        /// 0x00BBGGRR layout.
+        /// </summary>
+        [DispId(1)]
+        string ip { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        int passPort { get; set; }
+        [DispId(3)]
+        string Language { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(4), ComAliasName("stdole.OLE_COLOR")]
+        uint WndBGColor { get; set; }
+        [DispId(5), ComAliasName("stdole.OLE_COLOR")]
+        uint BorderBGColor { get; set; }
+        [DispId(6), ComAliasName("stdole.OLE_COLOR")]
+        uint BordColor { get; set; }
+        /// <summary>
         /// The DispId, not the member's position or name, selects the operation on the control.
         /// Reordering or renaming members changes nothing, but editing a DispId silently redirects
         /// the call to a different operation.
@@ -239,6 +255,9 @@ namespace WEBLib
         bool MatchPassWord([MarshalAs(UnmanagedType.BStr)] string lpInputOld, [MarshalAs(UnmanagedType.BStr)] string lpOld);
         [DispId(0x58), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool PlayAllChannelEx(int nType);
+        [DispId(0x59), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetSetGWInfo(int nType, [MarshalAs(UnmanagedType.BStr)] string strInfo);
         /// <summary>
         /// AboutBox uses a fixed negative DispId, outside the positive range used by every other
         /// member, so it must not be renumbered to fit that sequence.
