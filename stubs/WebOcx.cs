@@ -93,11 +93,11 @@ namespace AxWEBLib {
                     selected = index;
                     return true;
                 case "StartRealPlay":
-                    int identifier = (int)arguments[0];
-                    if (session == 0 || !channels.Any(channel => channel.Key == identifier)) {
+                    int found = channels.FindIndex(channel => channel.Key == (int)arguments[0]);
+                    if (session == 0 || found < 0) {
                         return false;
                     }
-                    windows[selected] = channels.First(channel => channel.Key == identifier);
+                    windows[selected] = channels[found];
                     return true;
                 case "StopRealPlayAll":
                     windows = new KeyValuePair<int, string>?[windows.Length];
