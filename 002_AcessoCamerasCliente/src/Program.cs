@@ -241,12 +241,12 @@ namespace AcessoCamerasCliente
 
                 SetStatus("Iniciando vídeo ao vivo...");
                 // Window index i plays channels[i]: parsed IDs [0, 3, 5] start channels 0, 3 and 5
-                // in windows 0, 1 and 2. If none parse, channels 1 to 16 are tried. A window
+                // in windows 0, 1 and 2. If none parse, channels 0 to 15 are tried. A window
                 // counts as started only if both calls return true, and the message always reports
                 // the count out of 16.
                 var channels = ParseChannelIds(video.GetChannelName()).Take(CameraCount).ToArray();
                 if (channels.Length == 0)
-                    channels = Enumerable.Range(1, CameraCount).ToArray();
+                    channels = Enumerable.Range(0, CameraCount).ToArray();
                 var started = 0;
                 for (var selection = 0; selection < channels.Length; selection++)
                 {
