@@ -16,10 +16,10 @@ namespace WEBLib
     /// <summary>
     /// ComImport with this Guid binds the type to an existing COM interface instead of defining a
     /// new one. The Guid must match the control's own, or the runtime cannot obtain this interface
-    /// from the object. InterfaceType 2 marks it as dispatch-only, so each call is resolved through
-    /// IDispatch by DispId.
+    /// from the object. InterfaceIsIDispatch marks it as dispatch-only, so each call is resolved
+    /// through IDispatch by DispId.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("25D9C04A-2169-458A-85C1-F62C526ADF9C"), TypeLibType((short) 0x1010)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("25D9C04A-2169-458A-85C1-F62C526ADF9C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DWeb
     {
         /// <summary>

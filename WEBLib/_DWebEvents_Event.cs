@@ -8,7 +8,7 @@ namespace WEBLib
 {
     using System.Runtime.InteropServices;
 
-    [ComEventInterface(typeof(_DWebEvents), typeof(_DWebEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(_DWebEvents), typeof(_DWebEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DWebEvents_Event
     {
         event _DWebEvents_RButtonDownEventHandler RButtonDown;

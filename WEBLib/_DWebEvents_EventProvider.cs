@@ -47,16 +47,14 @@ namespace WEBLib
         void Init()
         {
             ComTypes.IConnectionPoint pCP = null;
-            Guid g;
-            // The Guid built from this fixed byte table names the outgoing interface whose
-            // connection point is requested. Each sink helper advised later is offered to the
-            // control as a sink for that interface.
-            g = new System.Guid(new byte[]{(byte)0xc8, (byte)0xf2, (byte)0x6a, (byte)0x5b, (byte)0xa9, (byte)0xf8, (byte)0x2d, (byte)0x42, (byte)0xa5, (byte)0xf9, (byte)0x3d, (byte)0x4c, (byte)0xe6, (byte)0x8a, (byte)0x56, (byte)0x42
-            });
+            // The Guid of _DWebEvents names the outgoing interface whose connection point is
+            // requested. Each sink helper advised later is offered to the control as a sink for
+            // that interface.
+            Guid g = typeof(_DWebEvents).GUID;
             // On failure this call throws before any field has been assigned, so the object stays
             // in its unsubscribed state.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (ComTypes.IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             // The list is created only after the connection point was found. This keeps the rule
             // that the two fields are either both null or both set.
             m_aEventSinkHelpers = new ArrayList();
