@@ -1504,8 +1504,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Translate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Translate(str);
-            return returnValue;
+            return this.ocx.Translate(str);
         }
         /// <summary>
         /// Forwards server address, port, user name and password in that order and returns the
@@ -1517,8 +1516,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.Login(lpServerIp, lPort, lpUserName, lpPassword);
-            return returnValue;
+            return this.ocx.Login(lpServerIp, lPort, lpUserName, lpPassword);
         }
         /// <summary>
         /// Returns the control's bool. Nothing here resets ip, passPort, the colours or any event
@@ -1528,8 +1526,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.Logout();
-            return returnValue;
+            return this.ocx.Logout();
         }
         /// <summary>
         /// Takes no channel, unlike StopPlayReal and StopChannelRealPlay, which each take one;
@@ -1539,8 +1536,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRealPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRealPlay();
-            return returnValue;
+            return this.ocx.StopRealPlay();
         }
         /// <summary>
         /// Returns nothing, so the caller learns of no outcome through this call; the same holds
@@ -1586,8 +1582,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeShowWndNum", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ChangeShowWndNum(nShowNum, bChangeOcx, nSplit, nPreview);
-            return returnValue;
+            return this.ocx.ChangeShowWndNum(nShowNum, bChangeOcx, nSplit, nPreview);
         }
         /// <summary>
         /// Channel, protocol and stream type are three ints passed positionally. The wrapper does
@@ -1597,8 +1592,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartRealPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRealPlay(lChannel, lProtocolType, lStreamType);
-            return returnValue;
+            return this.ocx.StartRealPlay(lChannel, lProtocolType, lStreamType);
         }
         /// <summary>
         /// Takes no channel argument and returns the control's string as it is; the wrapper does
@@ -1608,8 +1602,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetChannelName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetChannelName();
-            return returnValue;
+            return this.ocx.GetChannelName();
         }
         /// <summary>
         /// Same argument shape as StopChannelRealPlay, but a separate dispatch call; the wrapper
@@ -1619,8 +1612,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopPlayReal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopPlayReal(nChannel);
-            return returnValue;
+            return this.ocx.StopPlayReal(nChannel);
         }
         /// <summary>
         /// lpSaveFile is passed through unchanged; no path check, directory creation or overwrite
@@ -1630,8 +1622,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRecord(lpSaveFile);
-            return returnValue;
+            return this.ocx.StartRecord(lpSaveFile);
         }
         /// <summary>
         /// Takes no arguments. Nothing here tracks whether a recording was started, so a call
@@ -1641,8 +1632,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRecord();
-            return returnValue;
+            return this.ocx.StopRecord();
         }
         /// <summary>
         /// Single-path capture with no channel, unlike BMPChannelCapturePicture; the file path goes
@@ -1652,8 +1642,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("BMPCapturePicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.BMPCapturePicture(lpSaveFile);
-            return returnValue;
+            return this.ocx.BMPCapturePicture(lpSaveFile);
         }
         /// <summary>
         /// lSoundMode is forwarded without checking. The matching CloseSound takes the same kind of
@@ -1663,8 +1652,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenSound", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenSound(lSoundMode);
-            return returnValue;
+            return this.ocx.OpenSound(lSoundMode);
         }
         /// <summary>
         /// An independent call with its own mode argument; passing a different value from the one
@@ -1674,8 +1662,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseSound", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CloseSound(lSoundMode);
-            return returnValue;
+            return this.ocx.CloseSound(lSoundMode);
         }
         /// <summary>
         /// No arguments and a bool result from the control; neither StartTalk nor StopTalk keeps
@@ -1685,15 +1672,13 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartTalk", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartTalk();
-            return returnValue;
+            return this.ocx.StartTalk();
         }
         public virtual bool StopTalk() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopTalk", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopTalk();
-            return returnValue;
+            return this.ocx.StopTalk();
         }
         /// <summary>
         /// The first parameter is spelled lChannle here but lChannel in PTZCtrlStop, so calls with
@@ -1704,8 +1689,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZCtrlStart", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZCtrlStart(lChannle, lCtrlType, lSpeed);
-            return returnValue;
+            return this.ocx.PTZCtrlStart(lChannle, lCtrlType, lSpeed);
         }
         /// <summary>
         /// Takes the same three ints as PTZCtrlStart; nothing here checks that they match the
@@ -1715,8 +1699,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZCtrlStop", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZCtrlStop(lChannel, lCtrlType, lSpeed);
-            return returnValue;
+            return this.ocx.PTZCtrlStop(lChannel, lCtrlType, lSpeed);
         }
         /// <summary>
         /// bStart is forwarded as a bool along with the channel and preset number, and no range
@@ -1726,8 +1709,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZCtrlSetPreset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZCtrlSetPreset(lChannel, lPresetNumb, bStart);
-            return returnValue;
+            return this.ocx.PTZCtrlSetPreset(lChannel, lPresetNumb, bStart);
         }
         /// <summary>
         /// Two ints, channel then preset number. Swapping them still compiles, since both are int.
@@ -1736,8 +1718,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZCtrlGotoPreset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZCtrlGotoPreset(lChannel, lPresetNumb);
-            return returnValue;
+            return this.ocx.PTZCtrlGotoPreset(lChannel, lPresetNumb);
         }
         /// <summary>
         /// Returns the control's colour settings as a single string, unlike the Color-typed
@@ -1747,8 +1728,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetColor();
-            return returnValue;
+            return this.ocx.GetColor();
         }
         /// <summary>
         /// Five ints in the order region, brightness, contrast, saturation, hue. Because they share
@@ -1759,8 +1739,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetColor(nRegionNum, lBrightValue, lContrastValue, lSaturationValue, lHueValue);
-            return returnValue;
+            return this.ocx.SetColor(nRegionNum, lBrightValue, lContrastValue, lSaturationValue, lHueValue);
         }
         /// <summary>
         /// Channel, tour number and a start flag go through unchanged, with no check that the tour
@@ -1770,8 +1749,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZCtrlTour", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZCtrlTour(lChannel, lTourNumber, bStart);
-            return returnValue;
+            return this.ocx.PTZCtrlTour(lChannel, lTourNumber, bStart);
         }
         /// <summary>
         /// Takes only a tour number and no channel. The name is spelled Ture and must be called
@@ -1781,8 +1759,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PTZEditTure", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PTZEditTure(lTourNumber);
-            return returnValue;
+            return this.ocx.PTZEditTure(lTourNumber);
         }
         /// <summary>
         /// Parameterless, and distinct from StopRealPlay and StopPlayReal; the wrapper does not
@@ -1792,8 +1769,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRealPlayAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRealPlayAll();
-            return returnValue;
+            return this.ocx.StopRealPlayAll();
         }
         /// <summary>
         /// PlayAll, StartPlayAll, PlayAllChannel and PlayAllChannelEx are four separate dispatch
@@ -1803,8 +1779,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PlayAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PlayAll();
-            return returnValue;
+            return this.ocx.PlayAll();
         }
         /// <summary>
         /// Starts with a lowercase s, unlike StopRecordAllChannel; C# is case-sensitive, so callers
@@ -1814,8 +1789,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("stopRecordAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.stopRecordAll();
-            return returnValue;
+            return this.ocx.stopRecordAll();
         }
         /// <summary>
         /// Takes a save path but no type, whereas StartRecordAllChannel also takes nType; the path
@@ -1825,8 +1799,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("startRecordAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.startRecordAll(lpSaveFile);
-            return returnValue;
+            return this.ocx.startRecordAll(lpSaveFile);
         }
         /// <summary>
         /// Channel only and no path, unlike StartChannelRecord, which also takes lpSaveFile and
@@ -1836,8 +1809,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartRecordByChannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRecordByChannel(lChannel);
-            return returnValue;
+            return this.ocx.StartRecordByChannel(lChannel);
         }
         /// <summary>
         /// Spelled with a lowercase c in Bychannel, unlike StartRecordByChannel, so callers must
@@ -1847,8 +1819,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRecordBychannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRecordBychannel(lChannel);
-            return returnValue;
+            return this.ocx.StopRecordBychannel(lChannel);
         }
         /// <summary>
         /// Returns the control's bool and does not itself run ReBoot subscribers; only
@@ -1858,8 +1829,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RebootServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.RebootServer();
-            return returnValue;
+            return this.ocx.RebootServer();
         }
         /// <summary>
         /// Returns a bool, unlike the void ShowDeviceConfig and ShowLog, so this call's result can
@@ -1869,8 +1839,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPlayBack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShowPlayBack();
-            return returnValue;
+            return this.ocx.ShowPlayBack();
         }
         /// <summary>
         /// A public void forwarder despite the On prefix; it does not raise any event of this
@@ -1891,8 +1860,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetOcxBGColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetOcxBGColor(bG, bordBG, bord);
-            return returnValue;
+            return this.ocx.SetOcxBGColor(bG, bordBG, bord);
         }
         /// <summary>
         /// One int forwarded unchanged. The Ex and Ex2 variants below take more arguments and
@@ -1902,8 +1870,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSpecialParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetSpecialParam(param);
-            return returnValue;
+            return this.ocx.SetSpecialParam(param);
         }
         /// <summary>
         /// nType and param go through in that order, and the control's int is returned unchanged;
@@ -1913,8 +1880,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDeviceState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDeviceState(nType, param);
-            return returnValue;
+            return this.ocx.GetDeviceState(nType, param);
         }
         /// <summary>
         /// Four ints passed positionally, with an int result. As all of them share one type, mixing
@@ -1924,8 +1890,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSpecialParamEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetSpecialParamEx(nType, param1, param2, param3);
-            return returnValue;
+            return this.ocx.SetSpecialParamEx(nType, param1, param2, param3);
         }
         /// <summary>
         /// Arguments alternate int and string as nType, param1, param2, param3. Swapping param1 and
@@ -1936,8 +1901,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSpecialParamEx2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetSpecialParamEx2(nType, param1, param2, param3);
-            return returnValue;
+            return this.ocx.SetSpecialParamEx2(nType, param1, param2, param3);
         }
         /// <summary>
         /// Channel then path; as in BMPCapturePicture, the path is forwarded unchanged.
@@ -1946,8 +1910,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("BMPChannelCapturePicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.BMPChannelCapturePicture(nChannel, lpSaveFile);
-            return returnValue;
+            return this.ocx.BMPChannelCapturePicture(nChannel, lpSaveFile);
         }
         /// <summary>
         /// Per-channel form of OpenSound, with the channel first and the mode second; no check ties
@@ -1957,8 +1920,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenChannelSound", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.OpenChannelSound(nChannel, lSoundMode);
-            return returnValue;
+            return this.ocx.OpenChannelSound(nChannel, lSoundMode);
         }
         /// <summary>
         /// Same argument order as OpenChannelSound; the wrapper does not track which channels have
@@ -1968,8 +1930,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseChannelSound", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.CloseChannelSound(nChannel, lSoundMode);
-            return returnValue;
+            return this.ocx.CloseChannelSound(nChannel, lSoundMode);
         }
         /// <summary>
         /// A parameterless bool call, separate from PlayAll; the wrapper does not check whether
@@ -1979,8 +1940,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartPlayAll", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartPlayAll();
-            return returnValue;
+            return this.ocx.StartPlayAll();
         }
         /// <summary>
         /// Stops by channel only. StopRecordBychannel and StopRemoteRecord are separate calls that
@@ -1990,8 +1950,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopChannelRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopChannelRecord(nChannel);
-            return returnValue;
+            return this.ocx.StopChannelRecord(nChannel);
         }
         /// <summary>
         /// Channel, path and type, in that order; the path is passed unchanged and nType is not
@@ -2001,8 +1960,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartChannelRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartChannelRecord(nChannel, lpSaveFile, nType);
-            return returnValue;
+            return this.ocx.StartChannelRecord(nChannel, lpSaveFile, nType);
         }
         /// <summary>
         /// Same three-int shape as StartRealPlay but a separate dispatch call; the wrapper does not
@@ -2012,8 +1970,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartChannelRealPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartChannelRealPlay(nChannel, lProtocolType, lStreamType);
-            return returnValue;
+            return this.ocx.StartChannelRealPlay(nChannel, lProtocolType, lStreamType);
         }
         /// <summary>
         /// Stops by channel index; a channel that was never started is passed to the control all
@@ -2023,8 +1980,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopChannelRealPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopChannelRealPlay(nChannel);
-            return returnValue;
+            return this.ocx.StopChannelRealPlay(nChannel);
         }
         /// <summary>
         /// A single path and a type are forwarded, and this wrapper does not build per-channel
@@ -2034,8 +1990,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartRecordAllChannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRecordAllChannel(lpSaveFile, nType);
-            return returnValue;
+            return this.ocx.StartRecordAllChannel(lpSaveFile, nType);
         }
         /// <summary>
         /// Parameterless, and distinct from the lowercase stopRecordAll.
@@ -2044,8 +1999,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRecordAllChannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRecordAllChannel();
-            return returnValue;
+            return this.ocx.StopRecordAllChannel();
         }
         /// <summary>
         /// Returns the control's int unchanged. No cached copy is kept, so each call asks the
@@ -2055,8 +2009,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurChannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCurChannel();
-            return returnValue;
+            return this.ocx.GetCurChannel();
         }
         /// <summary>
         /// Channel-only int forwarded; the bool result is the control's own.
@@ -2065,15 +2018,13 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartRemoteRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartRemoteRecord(nChannel);
-            return returnValue;
+            return this.ocx.StartRemoteRecord(nChannel);
         }
         public virtual bool StopRemoteRecord(int nChannel) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopRemoteRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StopRemoteRecord(nChannel);
-            return returnValue;
+            return this.ocx.StopRemoteRecord(nChannel);
         }
         /// <summary>
         /// The window index is forwarded with no bounds check against the count set through
@@ -2083,8 +2034,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSelWnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetSelWnd(nWinIndex);
-            return returnValue;
+            return this.ocx.SetSelWnd(nWinIndex);
         }
         /// <summary>
         /// Parameterless; PlayAllChannelEx takes an extra nType and is a separate call.
@@ -2093,8 +2043,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PlayAllChannel", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PlayAllChannel();
-            return returnValue;
+            return this.ocx.PlayAllChannel();
         }
         /// <summary>
         /// A void forwarder; it does not raise StartPosition or StopPosition from this class.
@@ -2112,8 +2061,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVMInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetVMInfo(nType);
-            return returnValue;
+            return this.ocx.GetVMInfo(nType);
         }
         /// <summary>
         /// Channel forwarded with a bool result; EditDVRColor below is a separate call with the
@@ -2123,8 +2071,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EditIPCColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EditIPCColor(nChannel);
-            return returnValue;
+            return this.ocx.EditIPCColor(nChannel);
         }
         /// <summary>
         /// Takes a short, so an int value must be narrowed by the caller: 40000 does not fit, and
@@ -2154,8 +2101,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSetCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSetCamera(bReversal, bMirror, nGetOrSet);
-            return returnValue;
+            return this.ocx.GetSetCamera(bReversal, bMirror, nGetOrSet);
         }
         /// <summary>
         /// Returns the control's bool and is not connected in this class to the HideRecIcon event.
@@ -2164,8 +2110,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HideRec", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.HideRec();
-            return returnValue;
+            return this.ocx.HideRec();
         }
         /// <summary>
         /// A parameterless bool call, separate from ShowDeviceConfig and ShowClientConfig.
@@ -2174,8 +2119,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowSysCfg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShowSysCfg();
-            return returnValue;
+            return this.ocx.ShowSysCfg();
         }
         /// <summary>
         /// Takes an int and returns a bool, unlike AboutBox, which takes nothing and returns
@@ -2185,8 +2129,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowAbout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShowAbout(param);
-            return returnValue;
+            return this.ocx.ShowAbout(param);
         }
         /// <summary>
         /// Same shape as EditIPCColor, with the parameter named lChannel rather than nChannel.
@@ -2195,8 +2138,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EditDVRColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.EditDVRColor(lChannel);
-            return returnValue;
+            return this.ocx.EditDVRColor(lChannel);
         }
         /// <summary>
         /// strTime is passed as a string with no parsing or format check here, so the expected time
@@ -2206,8 +2148,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartPlayBackByTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.StartPlayBackByTime(lChannel, strTime);
-            return returnValue;
+            return this.ocx.StartPlayBackByTime(lChannel, strTime);
         }
         /// <summary>
         /// Channel, app and type are three ints passed positionally without checks.
@@ -2216,8 +2157,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetFishEyeParams", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetFishEyeParams(lChannel, app, type);
-            return returnValue;
+            return this.ocx.SetFishEyeParams(lChannel, app, type);
         }
         /// <summary>
         /// Both strings go to the control, which makes the comparison; nothing is compared or
@@ -2227,8 +2167,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MatchPassWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.MatchPassWord(lpInputOld, lpOld);
-            return returnValue;
+            return this.ocx.MatchPassWord(lpInputOld, lpOld);
         }
         /// <summary>
         /// Forwards nType and returns a bool; PlayAllChannel is the parameterless form.
@@ -2237,8 +2176,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PlayAllChannelEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PlayAllChannelEx(nType);
-            return returnValue;
+            return this.ocx.PlayAllChannelEx(nType);
         }
         /// <summary>
         /// nType and strInfo go through unchanged and a string comes back. As with GetSetCamera,
@@ -2248,8 +2186,7 @@ namespace AxWEBLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSetGWInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSetGWInfo(nType, strInfo);
-            return returnValue;
+            return this.ocx.GetSetGWInfo(nType, strInfo);
         }
         /// <summary>
         /// Also the delegate registered in the constructor, so AxHost's About action lands here and
