@@ -22,25 +22,26 @@ namespace WEBLib
         /// Exceptions thrown by the handler propagate back to whoever raised the event, since
         /// nothing here catches them.
         /// </summary>
-        public void RButtonDown(int a, int b, int c)
+        public void RButtonDown(int nFlag, int x, int y)
         {
             // This null check is what makes an unassigned event harmless. Invoking a null delegate
             // field would throw NullReferenceException back into the caller instead.
             if (m_RButtonDownDelegate != null)
             {
-                m_RButtonDownDelegate(a, b, c);
+                m_RButtonDownDelegate(nFlag, x, y);
             }
         }
 
         /// <summary>
-        /// Boolean pairs like this reach the handler untouched. No combination of a and b is
-        /// treated specially here, so giving them meaning is left entirely to the handler.
+        /// Boolean pairs like this reach the handler untouched. No combination of bRecord and
+        /// bRealPlay is treated specially here, so giving them meaning is left entirely to the
+        /// handler.
         /// </summary>
-        public void bRecordAndRealPlay(bool a, bool b)
+        public void bRecordAndRealPlay(bool bRecord, bool bRealPlay)
         {
             if (m_bRecordAndRealPlayDelegate != null)
             {
-                m_bRecordAndRealPlayDelegate(a, b);
+                m_bRecordAndRealPlayDelegate(bRecord, bRealPlay);
             }
         }
 
@@ -49,67 +50,67 @@ namespace WEBLib
         /// order. Swapping two bool parameters in a handler compiles fine but silently misreads the
         /// event.
         /// </summary>
-        public void AllChannelCtrl(bool a, bool b, bool c, bool d, bool e)
+        public void AllChannelCtrl(bool bPlay, bool bStopPlay, bool bRecord, bool bStopRecord, bool bDes)
         {
             if (m_AllChannelCtrlDelegate != null)
             {
-                m_AllChannelCtrlDelegate(a, b, c, d, e);
+                m_AllChannelCtrlDelegate(bPlay, bStopPlay, bRecord, bStopRecord, bDes);
             }
         }
 
-        public void stopPlayOneChannel(int a)
+        public void stopPlayOneChannel(int lChannel)
         {
             if (m_stopPlayOneChannelDelegate != null)
             {
-                m_stopPlayOneChannelDelegate(a);
+                m_stopPlayOneChannelDelegate(lChannel);
             }
         }
 
-        public void startPlayExitChannel(int a, bool b)
+        public void startPlayExitChannel(int lChannel, bool bSubStream)
         {
             if (m_startPlayExitChannelDelegate != null)
             {
-                m_startPlayExitChannelDelegate(a, b);
+                m_startPlayExitChannelDelegate(lChannel, bSubStream);
             }
         }
 
-        public void OneChannelOpen(int a)
+        public void OneChannelOpen(int lChannel)
         {
             if (m_OneChannelOpenDelegate != null)
             {
-                m_OneChannelOpenDelegate(a);
+                m_OneChannelOpenDelegate(lChannel);
             }
         }
 
-        public void stopSubChannel(int a)
+        public void stopSubChannel(int lChannel)
         {
             if (m_stopSubChannelDelegate != null)
             {
-                m_stopSubChannelDelegate(a);
+                m_stopSubChannelDelegate(lChannel);
             }
         }
 
-        public void oneSubOpen(int a)
+        public void oneSubOpen(int lChannel)
         {
             if (m_oneSubOpenDelegate != null)
             {
-                m_oneSubOpenDelegate(a);
+                m_oneSubOpenDelegate(lChannel);
             }
         }
 
-        public void bSound(bool a, bool b)
+        public void bSound(bool bOpen, bool bDes)
         {
             if (m_bSoundDelegate != null)
             {
-                m_bSoundDelegate(a, b);
+                m_bSoundDelegate(bOpen, bDes);
             }
         }
 
-        public void reName(int a)
+        public void reName(int nChannel)
         {
             if (m_reNameDelegate != null)
             {
-                m_reNameDelegate(a);
+                m_reNameDelegate(nChannel);
             }
         }
 
@@ -117,11 +118,11 @@ namespace WEBLib
         /// bDvrRecord and DvrRecord further down each take one bool but write to separate fields. A
         /// handler assigned to one never sees calls made to the other.
         /// </summary>
-        public void bDvrRecord(bool a)
+        public void bDvrRecord(bool bRecord)
         {
             if (m_bDvrRecordDelegate != null)
             {
-                m_bDvrRecordDelegate(a);
+                m_bDvrRecordDelegate(bRecord);
             }
         }
 
@@ -138,31 +139,31 @@ namespace WEBLib
             }
         }
 
-        public void AutoPlayAll(bool a)
+        public void AutoPlayAll(bool bAutoPlayAll)
         {
             if (m_AutoPlayAllDelegate != null)
             {
-                m_AutoPlayAllDelegate(a);
+                m_AutoPlayAllDelegate(bAutoPlayAll);
             }
         }
 
         /// <summary>
         /// ClientRecord mixes an int and a bool. Both are passed as received, with no range check
-        /// on a, so zero or negative values reach the handler as they are.
+        /// on nChannel, so zero or negative values reach the handler as they are.
         /// </summary>
-        public void ClientRecord(int a, bool b)
+        public void ClientRecord(int nChannel, bool bRecord)
         {
             if (m_ClientRecordDelegate != null)
             {
-                m_ClientRecordDelegate(a, b);
+                m_ClientRecordDelegate(nChannel, bRecord);
             }
         }
 
-        public void SpecialEvent(int a, int b, int c)
+        public void SpecialEvent(int nType, int param1, int param2)
         {
             if (m_SpecialEventDelegate != null)
             {
-                m_SpecialEventDelegate(a, b, c);
+                m_SpecialEventDelegate(nType, param1, param2);
             }
         }
 
@@ -186,43 +187,43 @@ namespace WEBLib
         /// OpenMainStream, OpenSubStream and CloseStream each take one int but dispatch to three
         /// independent fields. Subscribing to one stream event does not subscribe to the others.
         /// </summary>
-        public void OpenMainStream(int a)
+        public void OpenMainStream(int nChannel)
         {
             if (m_OpenMainStreamDelegate != null)
             {
-                m_OpenMainStreamDelegate(a);
+                m_OpenMainStreamDelegate(nChannel);
             }
         }
 
-        public void OpenSubStream(int a)
+        public void OpenSubStream(int nChannel)
         {
             if (m_OpenSubStreamDelegate != null)
             {
-                m_OpenSubStreamDelegate(a);
+                m_OpenSubStreamDelegate(nChannel);
             }
         }
 
-        public void CloseStream(int a)
+        public void CloseStream(int nChannel)
         {
             if (m_CloseStreamDelegate != null)
             {
-                m_CloseStreamDelegate(a);
+                m_CloseStreamDelegate(nChannel);
             }
         }
 
-        public void DvrRecord(bool a)
+        public void DvrRecord(bool bRecord)
         {
             if (m_DvrRecordDelegate != null)
             {
-                m_DvrRecordDelegate(a);
+                m_DvrRecordDelegate(bRecord);
             }
         }
 
-        public void RecoverPlay(int a, bool b)
+        public void RecoverPlay(int nChannel, bool bMain)
         {
             if (m_RecoverPlayDelegate != null)
             {
-                m_RecoverPlayDelegate(a, b);
+                m_RecoverPlayDelegate(nChannel, bMain);
             }
         }
 
@@ -230,35 +231,35 @@ namespace WEBLib
         /// Here the bool comes first and the int second, the reverse of ClientRecord and
         /// RecoverPlay. A handler written for those signatures does not fit this delegate type.
         /// </summary>
-        public void AllChannelPlayCtrl(bool a, int b)
+        public void AllChannelPlayCtrl(bool bPlay, int lStreamType)
         {
             if (m_AllChannelPlayCtrlDelegate != null)
             {
-                m_AllChannelPlayCtrlDelegate(a, b);
+                m_AllChannelPlayCtrlDelegate(bPlay, lStreamType);
             }
         }
 
-        public void AllChannelRecordCtrl(bool a)
+        public void AllChannelRecordCtrl(bool bRecord)
         {
             if (m_AllChannelRecordCtrlDelegate != null)
             {
-                m_AllChannelRecordCtrlDelegate(a);
+                m_AllChannelRecordCtrlDelegate(bRecord);
             }
         }
 
-        public void SoundCtr(int a, bool b)
+        public void SoundCtr(int nChannel, bool bOpen)
         {
             if (m_SoundCtrDelegate != null)
             {
-                m_SoundCtrDelegate(a, b);
+                m_SoundCtrDelegate(nChannel, bOpen);
             }
         }
 
-        public void DigitalStatus(int a, int b)
+        public void DigitalStatus(int nChannel, int nStatus)
         {
             if (m_DigitalStatusDelegate != null)
             {
-                m_DigitalStatusDelegate(a, b);
+                m_DigitalStatusDelegate(nChannel, nStatus);
             }
         }
 
@@ -282,19 +283,19 @@ namespace WEBLib
         /// LaunchPlay takes a short rather than an int, so its handler delegate must accept a
         /// short. Values range from -32768 to 32767 and pass through without widening.
         /// </summary>
-        public void LaunchPlay(short a)
+        public void LaunchPlay(short playTyle)
         {
             if (m_LaunchPlayDelegate != null)
             {
-                m_LaunchPlayDelegate(a);
+                m_LaunchPlayDelegate(playTyle);
             }
         }
 
-        public void SeldaLixLink(short a)
+        public void SeldaLixLink(short linkType)
         {
             if (m_SeldaLixLinkDelegate != null)
             {
-                m_SeldaLixLinkDelegate(a);
+                m_SeldaLixLinkDelegate(linkType);
             }
         }
 
@@ -314,43 +315,43 @@ namespace WEBLib
             }
         }
 
-        public void PlayAudio(short a)
+        public void PlayAudio(short bIsPlay)
         {
             if (m_PlayAudioDelegate != null)
             {
-                m_PlayAudioDelegate(a);
+                m_PlayAudioDelegate(bIsPlay);
             }
         }
 
-        public void HideQS(bool a)
+        public void HideQS(bool bHide)
         {
             if (m_HideQSDelegate != null)
             {
-                m_HideQSDelegate(a);
+                m_HideQSDelegate(bHide);
             }
         }
 
-        public void RecordStatus(int a, int b)
+        public void RecordStatus(int nChannel, int nStatus)
         {
             if (m_RecordStatusDelegate != null)
             {
-                m_RecordStatusDelegate(a, b);
+                m_RecordStatusDelegate(nChannel, nStatus);
             }
         }
 
-        public void HideRecIcon(bool a, int b)
+        public void HideRecIcon(bool bHide, int nTotalChannel)
         {
             if (m_HideRecIconDelegate != null)
             {
-                m_HideRecIconDelegate(a, b);
+                m_HideRecIconDelegate(bHide, nTotalChannel);
             }
         }
 
-        public void ChangeStep(short a)
+        public void ChangeStep(short nStep)
         {
             if (m_ChangeStepDelegate != null)
             {
-                m_ChangeStepDelegate(a);
+                m_ChangeStepDelegate(nStep);
             }
         }
 
@@ -358,11 +359,11 @@ namespace WEBLib
         /// Both strings are handed over as received. A null or empty string reaches the handler
         /// unchanged, because nothing in this method inspects its arguments.
         /// </summary>
-        public void ShowProductInfo(string a, string b)
+        public void ShowProductInfo(string model, string version)
         {
             if (m_ShowProductInfoDelegate != null)
             {
-                m_ShowProductInfoDelegate(a, b);
+                m_ShowProductInfoDelegate(model, version);
             }
         }
 
@@ -370,11 +371,11 @@ namespace WEBLib
         /// ShowSubQS forwards four bools followed by a string, in that order. As with
         /// ShowProductInfo, the string is not checked for null before the handler gets it.
         /// </summary>
-        public void ShowSubQS(bool a, bool b, bool c, bool d, string e)
+        public void ShowSubQS(bool bShow1, bool bShow2, bool bShow3, bool bShow4, string name4)
         {
             if (m_ShowSubQSDelegate != null)
             {
-                m_ShowSubQSDelegate(a, b, c, d, e);
+                m_ShowSubQSDelegate(bShow1, bShow2, bShow3, bShow4, name4);
             }
         }
 
@@ -383,59 +384,59 @@ namespace WEBLib
         /// spellings must match the delegate and field names exactly, since the code refers to them
         /// as written.
         /// </summary>
-        public void NoMainStram(int a)
+        public void NoMainStram(int nChannel)
         {
             if (m_NoMainStramDelegate != null)
             {
-                m_NoMainStramDelegate(a);
+                m_NoMainStramDelegate(nChannel);
             }
         }
 
-        public void noSubStaram(int a)
+        public void noSubStaram(int nChannel)
         {
             if (m_noSubStaramDelegate != null)
             {
-                m_noSubStaramDelegate(a);
+                m_noSubStaramDelegate(nChannel);
             }
         }
 
-        public void noRec(int a)
+        public void noRec(int nChannel)
         {
             if (m_noRecDelegate != null)
             {
-                m_noRecDelegate(a);
+                m_noRecDelegate(nChannel);
             }
         }
 
-        public void ChangeCbtColor(bool a, bool b)
+        public void ChangeCbtColor(bool bPlay, bool bView)
         {
             if (m_ChangeCbtColorDelegate != null)
             {
-                m_ChangeCbtColorDelegate(a, b);
+                m_ChangeCbtColorDelegate(bPlay, bView);
             }
         }
 
-        public void GotoLogin(bool a)
+        public void GotoLogin(bool nFlag)
         {
             if (m_GotoLoginDelegate != null)
             {
-                m_GotoLoginDelegate(a);
+                m_GotoLoginDelegate(nFlag);
             }
         }
 
-        public void DeviceType(short a)
+        public void DeviceType(short nType)
         {
             if (m_DeviceTypeDelegate != null)
             {
-                m_DeviceTypeDelegate(a);
+                m_DeviceTypeDelegate(nType);
             }
         }
 
-        public void bCoaxialCtrl(bool a)
+        public void bCoaxialCtrl(bool bShow)
         {
             if (m_bCoaxialCtrlDelegate != null)
             {
-                m_bCoaxialCtrlDelegate(a);
+                m_bCoaxialCtrlDelegate(bShow);
             }
         }
 
@@ -444,11 +445,11 @@ namespace WEBLib
         /// positionally, but its handler type is separate, so one handler cannot serve both without
         /// being assigned to each field.
         /// </summary>
-        public void CommonState(int a, int b, int c)
+        public void CommonState(int nType, int nChannel, int nStatus)
         {
             if (m_CommonStateDelegate != null)
             {
-                m_CommonStateDelegate(a, b, c);
+                m_CommonStateDelegate(nType, nChannel, nStatus);
             }
         }
 
